@@ -29,7 +29,7 @@ namespace com.alritec
         {         
             byte[] rgbIV = Encoding.ASCII.GetBytes(encryptKey);
             Array.Copy(rgbIV, 0, KeyIv, 0, 8);
-            Array.Copy(rgbIV, 8, KeyValue, 0, 8);
+            Array.Copy(rgbIV, 0, KeyValue, 0, 8);
             DES = new DESCryptoServiceProvider();
             DES.Mode = CipherMode.CBC;
             DES.Padding = PaddingMode.PKCS7;
