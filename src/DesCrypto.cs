@@ -27,9 +27,9 @@ namespace com.alritec
 
         static DesCrypto()
         {         
-            byte[] rgbIV = Encoding.ASCII.GetBytes(encryptKey);
-            Array.Copy(rgbIV, 0, KeyIv, 0, 8);
-            Array.Copy(rgbIV, 0, KeyValue, 0, 8);
+            byte[] keyBytes = Encoding.ASCII.GetBytes(encryptKey);
+            Array.Copy(keyBytes, 0, KeyIv, 0, 8);
+            Array.Copy(keyBytes, 0, KeyValue, 0, 8);
             DES = new DESCryptoServiceProvider();
             DES.Mode = CipherMode.CBC;
             DES.Padding = PaddingMode.PKCS7;
